@@ -5,7 +5,10 @@ using System.Threading;
 using FTOptix.HMIProject;
 using Xunit;
 
-/// <summary>Each test works in a new empty folder with the model loaded; they share it, so they run one at a time.</summary>
+/// <summary>
+/// Each test loads the model and moves the process into a new empty folder: as Project.Current and the working
+/// folder are shared, these tests run one at a time (one class).
+/// </summary>
 public class ChartTests
 {
     private readonly int[] readings = Enumerable.Range(101, 17).ToArray();
