@@ -49,8 +49,6 @@ public class RuntimeChartHTML : BaseNetLogic
     {
         Log.Debug("eCharts", "Starting");
 
-        var templatepath = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Optix.html";
-        // This is the file actually read; templatepath is not used.
         var templatetext = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Template-Sankey.html";
         var outputpath = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Sankey.html";
 
