@@ -49,12 +49,12 @@ public class RuntimeChartHTML : BaseNetLogic
     {
         Log.Debug("eCharts", "Starting");
 
-        var templatetext = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Template-Sankey.html";
+        var templatepath = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Template-Sankey.html";
         var outputpath = @"C:\Rockwell Automation\FT Optix\EnergyMonitoring\ProjectFiles\Sankey\Sankey.html";
 
 
         // A missing or locked template throws here, before main is updated or the page written.
-        var filetext = File.ReadAllText(templatetext);
+        var filetext = File.ReadAllText(templatepath);
 
         IUAVariable totalkwvar = Project.Current.GetVariable("Model/Variables/Electric/main");
         // main = meter1 + meter2; with 120 and 80 kW it becomes 200. Each cast to int throws if
